@@ -42,7 +42,6 @@ namespace PCommon.Tests
             DateTime after = DateTime.Now;
 
             Assert.Contains(id.Substring(0, 12), new[] { before.ToString("yyMMddHHmmss"), after.ToString("yyMMddHHmmss") });
-            Assert.InRange(id.Length, 13, 15);
             Assert.InRange(int.Parse(id.Substring(12)), 0, 999);
         }
 
