@@ -43,6 +43,17 @@ namespace PCommon.Tests
 
             Assert.Contains(id.Substring(0, 12), new[] { before.ToString("yyMMddHHmmss"), after.ToString("yyMMddHHmmss") });
             Assert.InRange(int.Parse(id.Substring(12)), 0, 999);
+
+            List<string> ids = new List<string>();
+            for (int i = 0; i < 50; i++)
+            {
+                ids.Add(PublicCommon.strRandom());
+            }
+            Assert.All(ids, next => Assert.Equal(15, next.Length));
+            for (int i = 1; i < ids.Count; i++)
+            {
+                Assert.True(string.CompareOrdinal(ids[i - 1], ids[i]) < 0, ids[i - 1] + " then " + ids[i]);
+            }
         }
 
         [Fact]

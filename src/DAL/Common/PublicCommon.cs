@@ -6534,6 +6534,12 @@ namespace PCommon
         #endregion
 
         /// <summary>
+        /// 上次生成标识的时间，保证标识不重复且递增
+        /// </summary>
+        private static DateTime _LastRandom = DateTime.MinValue;
+        private static readonly object _RandomLock = new object();
+
+        /// <summary>
         /// 生成一个标识
         /// </summary>
         /// <returns></returns>
@@ -6541,13 +6547,25 @@ namespace PCommon
         {
             string strTemp = "";
 
-            int intyear = DateTime.Now.Year;
+            DateTime now;
+            lock (_RandomLock)
+            {
+                now = DateTime.Now;
+                now = now.AddTicks(-(now.Ticks % TimeSpan.TicksPerMillisecond));
+                if (now <= _LastRandom)
+                {
+                    now = _LastRandom.AddMilliseconds(1);
+                }
+                _LastRandom = now;
+            }
+
+            int intyear = now.Year;
             strTemp += intyear.ToString().Substring(2, 2);
 
-            strTemp += DateTime.Now.Month.ToString().Length == 1 ? "0" + DateTime.Now.Month.ToString() : DateTime.Now.Month.ToString();
-            strTemp += DateTime.Now.Day.ToString().Length == 1 ? "0" + DateTime.Now.Day.ToString() : DateTime.Now.Day.ToString();
-            strTemp += DateTime.Now.ToString("HHmmss");
-            strTemp += DateTime.Now.Millisecond.ToString();
+            strTemp += now.Month.ToString().Length == 1 ? "0" + now.Month.ToString() : now.Month.ToString();
+            strTemp += now.Day.ToString().Length == 1 ? "0" + now.Day.ToString() : now.Day.ToString();
+            strTemp += now.ToString("HHmmss");
+            strTemp += now.Millisecond.ToString("000");
 
             return strTemp;
         }
