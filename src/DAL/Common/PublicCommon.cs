@@ -6559,8 +6559,7 @@ namespace PCommon
                 _LastRandom = now;
             }
 
-            int intyear = now.Year;
-            strTemp += intyear.ToString().Substring(2, 2);
+            strTemp += now.Year.ToString().Substring(2, 2);
 
             strTemp += now.Month.ToString().Length == 1 ? "0" + now.Month.ToString() : now.Month.ToString();
             strTemp += now.Day.ToString().Length == 1 ? "0" + now.Day.ToString() : now.Day.ToString();
