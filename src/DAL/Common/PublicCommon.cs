@@ -6603,7 +6603,7 @@ namespace PCommon
             {
                 StringBuilder t = new StringBuilder(125);
                 GetPrivateProfileString("ServerInfo", "FunctionRelease", "1", t, 125, FILE_NAME);
-                _FunctionRelease = Int16.Parse(t.ToString()); ;
+                _FunctionRelease = Int16.Parse(t.ToString());
             }
             catch
             {
